@@ -14,5 +14,5 @@ if (!Validator.TryValidateObject(abono, new ValidationContext(abono), errores, t
     }
     return 1;
 }
-Console.WriteLine(JsonSerializer.Serialize(new AbonoPagoDTOView { Valor = abono.Valor, Comprobante = abono.Comprobante, FechaCreacion = DateOnly.FromDateTime(DateTime.Today) }));
+Console.WriteLine(JsonSerializer.Serialize(new AbonoPagoDTOView { Valor = abono.Valor!.Value, Comprobante = abono.Comprobante, FechaCreacion = DateOnly.FromDateTime(DateTime.Today) }));
 return 0;

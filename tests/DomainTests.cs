@@ -22,6 +22,7 @@ namespace Domain.Tests
         {
             Assert.Empty(Errores(new AbonoPagoDTOCreate { Valor = 10m, Comprobante = "REC-7", IdPagoTrabajador = Guid.NewGuid() }));
             Assert.Equal(new[] { "Comprobante" }, Errores(new AbonoPagoDTOCreate { Valor = 10m, Comprobante = "", IdPagoTrabajador = Guid.NewGuid() }));
+            Assert.Equal(new[] { "Valor", "IdPagoTrabajador" }, Errores(new AbonoPagoDTOCreate { Comprobante = "REC-7" }));
         }
 
         [Fact]

@@ -5,17 +5,16 @@ namespace Domain.DTOs.AbonoPago
     public class AbonoPagoDTOCreate
     {
         /// <summary>
-        /// Required does not reject 0 on a non-nullable decimal, so an omitted amount arrives as 0
-        /// and still passes.
+        /// Nullable, so that Required refuses an omitted amount.
         /// </summary>
         [Required]
-        public decimal Valor { get; set; }
+        public decimal? Valor { get; set; }
         [Required]
         public string Comprobante { get; set; }
         /// <summary>
-        /// An omitted Guid binds as Guid.Empty, which Required still accepts.
+        /// Nullable, so that Required refuses an omitted payment id.
         /// </summary>
         [Required]
-        public Guid IdPagoTrabajador { get; set; }
+        public Guid? IdPagoTrabajador { get; set; }
     }
 }
